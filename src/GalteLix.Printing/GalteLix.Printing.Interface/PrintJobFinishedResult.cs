@@ -1,0 +1,8 @@
+namespace GalteLix.Printing.Interface
+{
+    public class PrintJobFinishedResult
+    {
+        public PrintJobStatusEnum Status { get; set; }
+        public string Message { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace GalteLix.Printing.Interface
+{
+    public class PrintJobResultWithWait : PrintJobResult
+    {
+        public Task<PrintJobFinishedResult> OnFinishTask { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace GalteLix.Printing.Interface
+{
+    public enum PrintJobStatusEnum
+    {
+        New,
+        Dispatched,
+        Succeeded,
+        Failed,
+        Unknown
+    }
+}

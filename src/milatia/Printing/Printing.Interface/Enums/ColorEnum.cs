@@ -1,0 +1,11 @@
+using System;
+
+namespace GalteLix.Printing.Interface;
+
+[Serializable]
+public enum ColorEnum
+{
+    Default,
+    BlackAndWhite,
+    Color
+}

@@ -1,0 +1,8 @@
+namespace GalteLix.Printing.Interface
+{
+    public enum DocumentTypeEnum
+    {
+        RAW,
+        PDF
+    }
+}

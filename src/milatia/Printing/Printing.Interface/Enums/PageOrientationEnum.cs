@@ -1,0 +1,11 @@
+using System;
+
+namespace GalteLix.Printing.Interface;
+
+[Serializable]
+public enum PageOrientationEnum
+{
+    Default,
+    Portrait,
+    Landscape
+}

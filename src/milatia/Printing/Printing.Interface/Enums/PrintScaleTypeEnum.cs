@@ -1,0 +1,9 @@
+namespace GalteLix.Printing.Interface;
+
+public enum PrintScaleType
+{
+    Default,
+    None,
+    FitToMargins,
+    FitToPaper,
+}
